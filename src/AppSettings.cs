@@ -1,5 +1,3 @@
-using Serenity;
-
 namespace Obsalin
 {
     public class AppSettings
